@@ -1,7 +1,6 @@
 using Client.ServiceReference1;
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Xml.Linq;
 
 namespace Client
@@ -19,7 +18,7 @@ namespace Client
 			XDocument doc = XDocument.Parse(xml);
 			// Only direct children of reference under a root LectureNote are listed; any other
 			// root gives an empty sequence.
-			IEnumerable<XElement> elements = doc.Elements("LectureNote").Elements("reference").Elements().Select(x => x);
+			IEnumerable<XElement> elements = doc.Elements("LectureNote").Elements("reference").Elements();
 			foreach (XElement element in elements)
 				Console.Write("\n  {0,-12}{1}", element.Name, element.Value);
 			Console.Write("\n\n");
